@@ -1,0 +1,9 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Has no behaviour; it only exists as a component.
+/// </summary>
+public class ScriptButtonDialogHelp : MonoBehaviour {
+    void Start() {}
+}
