@@ -12,7 +12,7 @@ public class TCPConnection : MonoBehaviour
 {
 	private CsGlobals gl;
 
-	private string Server = "192.168.4.1";
+	public string Server = "192.168.4.1";
     private int Port = 8889;
     public int ReadBufferSize = 1024;
 
@@ -657,7 +657,9 @@ public class TCPConnection : MonoBehaviour
 		}
 
 
-		if(ipAdr[0]==192 && ipAdr[1]==168 && ipAdr[2]== 4)
+		byte[] net = IPAddress.Parse(Server).GetAddressBytes();
+
+		if(ipAdr[0]==net[0] && ipAdr[1]==net[1] && ipAdr[2]==net[2])
 		{ 
 			val = true;
 		}
@@ -672,8 +674,14 @@ public class TCPConnection : MonoBehaviour
 
 	private string GetIP()
 	{
-		string IP;
-		System.Net.IPAddress[] host = Dns.GetHostEntry(Dns.GetHostName()).AddressList;IP = host[host.Length - 1].ToString();
+		string IP = "";
+		byte[] net = IPAddress.Parse(Server).GetAddressBytes();
+		foreach(System.Net.NetworkInformation.NetworkInterface n in System.Net.NetworkInformation.NetworkInterface.GetAllNetworkInterfaces())
+			foreach(System.Net.NetworkInformation.UnicastIPAddressInformation a in n.GetIPProperties().UnicastAddresses)
+			{
+				byte[] ipAdr = a.Address.GetAddressBytes();
+				if(ipAdr.Length==4 && ipAdr[0]==net[0] && ipAdr[1]==net[1] && ipAdr[2]==net[2]) IP = a.Address.ToString();
+			}
 
 		return IP;
 	}
