@@ -77,7 +77,8 @@ public class ScriptUdpObrSvaz : MonoBehaviour
             // Only one datagram is read per frame; any others wait in the socket queue for later
             // frames.
             byte[] bufRx = server.Receive(ref RemoteIpEndPoint);
-            decodeBufObrSvaz(bufRx, (ushort)bufRx.Length); 
+            if (bufRx.Length == 302) decodeBufObrSvaz(bufRx, (ushort)bufRx.Length);
+            else TCPConnection.DecodeBufRadioBase(bufRx, (byte)bufRx.Length);
         }
         //------------------------------------------------------------------------------
         TIM_send_data_udpTimer();
@@ -89,7 +90,7 @@ public class ScriptUdpObrSvaz : MonoBehaviour
         ushort n;
 
         // Only version-1 packets of exactly 302 bytes are read: two header bytes plus 100 entries
-        // of three bytes. Anything else is dropped without notice.
+        // of three bytes. A 302-byte packet of another version is dropped without notice.
         if ((buf[0] == 1) && (len == 302))
         {
             byte meterId = buf[1];
@@ -183,7 +184,7 @@ public class ScriptUdpObrSvaz : MonoBehaviour
         }
     }
     //--------------------------------------------------------
-    void sendBufUdp(byte[] buf)                                                                                                 //отправить UDP данные
+    public void sendBufUdp(byte[] buf)                                                                                                 //отправить UDP данные
     {
         if (gl.variantUdp == true)
         {

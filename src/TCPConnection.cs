@@ -46,6 +46,7 @@ public class TCPConnection : MonoBehaviour
 	private ScriptDecodeStsKt ScriptDecodeStsKt;
 	private ScriptDecodeConfigKomplekt ScriptDecodeConfigKomplekt;
 	private ScriptDecodeIrComand ScriptDecodeIrComand;
+	private ScriptUdpObrSvaz ScriptUdpObrSvaz;
 	public bool firstRxDataOk;
 
 	private byte countRxComand = 250;
@@ -70,6 +71,7 @@ public class TCPConnection : MonoBehaviour
 		this.ScriptDecodeStsKt = FindObjectOfType(typeof(ScriptDecodeStsKt)) as ScriptDecodeStsKt;
 		this.ScriptDecodeConfigKomplekt = FindObjectOfType(typeof(ScriptDecodeConfigKomplekt)) as ScriptDecodeConfigKomplekt;
 		this.ScriptDecodeIrComand = FindObjectOfType(typeof(ScriptDecodeIrComand)) as ScriptDecodeIrComand;
+		this.ScriptUdpObrSvaz = FindObjectOfType(typeof(ScriptUdpObrSvaz)) as ScriptUdpObrSvaz;
 
 		if(!gl.variantUdp)
 		{
@@ -101,6 +103,10 @@ public class TCPConnection : MonoBehaviour
 
 			TickTimerObrabBuf();
 		}
+		else if(gl.variantUdp)
+		{
+			SendBufToBase();
+		}
 
     }
 
@@ -122,7 +128,9 @@ public class TCPConnection : MonoBehaviour
         WriteQueue = new Queue<OutgoingMessage>();
         Connection = new TcpClient();
         Connection.Connect(Server, Port);
+		ProhTime = DateTime.Now;
         Stream = Connection.GetStream();
+        Running = true;
 
         Writer = new Thread(Writing);
         Writer.Start();
@@ -130,8 +138,6 @@ public class TCPConnection : MonoBehaviour
 
         Reader = new Thread(Reading);
         Reader.Start();
-
-        Running = true;
 	}
 
 	private void TimerRepeatConnectToTcpServer() 
@@ -364,8 +370,11 @@ public class TCPConnection : MonoBehaviour
 
     public void Write(byte[] b, UnityAction onDone)
     {
-	
-		if(GetProstoi())
+		if(gl.variantUdp)
+		{
+			ScriptUdpObrSvaz.sendBufUdp(b);
+		}
+		else if(GetProstoi())
 		{
 	        WriteQueue.Enqueue(new OutgoingMessage(b, onDone));
 		}
