@@ -26,6 +26,8 @@ public class CsGlobals : MonoBehaviour
     public bool OnEnableZahitaOboryd = false;
     public byte numParamConfigID = 0;
     public bool resetCountShotKt_SC4 = false;
+    public byte colorKtZaxvat_SC1 = 0;
+    public byte SelectGameComand_SC2 = 0;
 
 
     public bool[] zanYaheika = new bool[50];

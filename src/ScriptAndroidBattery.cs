@@ -67,6 +67,7 @@ public class ScriptAndroidBattery : MonoBehaviour
         TickTimReadBettaryAndroid();
         MigBettaryAkb();
         SetImageZaradAKB();
+        DetectLowAkbSound();
     }
 
     //**************************************************************************

@@ -105,10 +105,12 @@ public class ScriptButtonSelectYT : MonoBehaviour,IPointerClickHandler, IPointer
             if (!gl.biloSrabatButton_)
             {
                 ObrabotkaOtpyskanButton(button.name);
+                // A tap ends the hold here. After a hold has opened the dialog, the fired flag
+                // stops the timer instead, and the held unit's number stays for the dialog's send.
+                gl.numButtonChangeID = 0;
             }
             // Resetting on release ends the hold, so the next press starts counting from zero.
             gl.countTimerYderganiyaButton = 0;
-            gl.biloSrabatButton_ = false;
         }
         else if (eventData.button == PointerEventData.InputButton.Right)
         {

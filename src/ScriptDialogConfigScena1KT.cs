@@ -21,10 +21,9 @@ public class ScriptDialogConfigScena1KT : MonoBehaviour, IPointerClickHandler, I
     public Sprite ImageSelectGreenZaxvat;
     private ScriptSound ScriptSound;
     /// <summary>
-    /// Colour index sent to the point: 0 red, 1 blue, 2 yellow, 3 green. Defaults to 0 (red) until
-    /// a colour button is pressed, even if the image shows something else.
+    /// Colour index sent to the point, gl.colorKtZaxvat_SC1: 0 red, 1 blue, 2 yellow, 3 green.
+    /// Defaults to 0 (red) until a colour button is pressed, even if the image shows something else.
     /// </summary>
-    private byte colorKtZaxvat;
 
     public void OnPointerClick(PointerEventData eventData)
     {
@@ -90,25 +89,25 @@ public class ScriptDialogConfigScena1KT : MonoBehaviour, IPointerClickHandler, I
                     // Find runs on every click and returns null if the image object is inactive or
                     // renamed.
                     GameObject.Find("ImageSelectColorZaxvat").GetComponent<Image>().sprite = ImageSelectRedZaxvat;
-                    colorKtZaxvat = 0;
+                    gl.colorKtZaxvat_SC1 = 0;
                 }
                 if (button.name == "ButtonSelectBlueZaxvatKtSc_1")
                 {
                     ScriptSound.PlaySoundClick();
                     GameObject.Find("ImageSelectColorZaxvat").GetComponent<Image>().sprite = ImageSelectBlueZaxvat;
-                    colorKtZaxvat = 1;
+                    gl.colorKtZaxvat_SC1 = 1;
                 }
                 if (button.name == "ButtonSelectYellowZaxvatKtSc_1")
                 {
                     ScriptSound.PlaySoundClick();
                     GameObject.Find("ImageSelectColorZaxvat").GetComponent<Image>().sprite = ImageSelectYellowZaxvat;
-                    colorKtZaxvat = 2;
+                    gl.colorKtZaxvat_SC1 = 2;
                 }
                 if (button.name == "ButtonSelectGreenZaxvatKtSc_1")
                 {
                     ScriptSound.PlaySoundClick();
                     GameObject.Find("ImageSelectColorZaxvat").GetComponent<Image>().sprite = ImageSelectGreenZaxvat;
-                    colorKtZaxvat = 3;
+                    gl.colorKtZaxvat_SC1 = 3;
                 }
                 if (button.name == "ButtonSendChangeKtZaxvahenSc_1KT")
                 {
@@ -260,6 +259,6 @@ public class ScriptDialogConfigScena1KT : MonoBehaviour, IPointerClickHandler, I
     {
         // Sent without confirmation of the on-screen colour; the value is whatever colour button
         // was pressed last.
-        ScriptSendKomandKT.SendKtZaxvahenaSc_1Kt(gl.selectKt, colorKtZaxvat);
+        ScriptSendKomandKT.SendKtZaxvahenaSc_1Kt(gl.selectKt, gl.colorKtZaxvat_SC1);
     }
 }

@@ -14,10 +14,9 @@ public class ScriptDialogConfigScena2KT : MonoBehaviour, IPointerClickHandler, I
     private ScriptSelectTranslateText ScriptSelectTranslateText;
     private ScriptSendKomandKT ScriptSendKomandKT;
     /// <summary>
-    /// Team pair index: 0 red/blue, 1 red/yellow, 2 red/green, 3 blue/yellow, 4 blue/green, 5
-    /// yellow/green. Starts at 0 until a selection is made.
+    /// Team pair index, gl.SelectGameComand_SC2: 0 red/blue, 1 red/yellow, 2 red/green, 3
+    /// blue/yellow, 4 blue/green, 5 yellow/green. Starts at 0 until a selection is made.
     /// </summary>
-    private byte SelectGameComand;
     private ScriptSound ScriptSound;
 
     public void OnPointerClick(PointerEventData eventData)
@@ -52,39 +51,39 @@ public class ScriptDialogConfigScena2KT : MonoBehaviour, IPointerClickHandler, I
                     // Label text comes from the translation component so it follows the chosen
                     // language; the index below is what is actually sent.
                     GameObject.Find("TextSelectGameKomandKTSc2").GetComponent<Text>().text = ScriptSelectTranslateText.TranslKtRedBlue();
-                    SelectGameComand = 0;
+                    gl.SelectGameComand_SC2 = 0;
                 }
                 if (button.name == "ButtonSelectRedYellowKtSc_2")
                 {
                     ScriptSound.PlaySoundClick();
                     GameObject.Find("TextSelectGameKomandKTSc2").GetComponent<Text>().text = ScriptSelectTranslateText.TranslKtRedYellow();
-                    SelectGameComand = 1;
+                    gl.SelectGameComand_SC2 = 1;
                 }
                 if (button.name == "ButtonSelectRedGreenKtSc_2")
                 {
                     ScriptSound.PlaySoundClick();
                     GameObject.Find("TextSelectGameKomandKTSc2").GetComponent<Text>().text = ScriptSelectTranslateText.TranslKtRedGreen();
-                    SelectGameComand = 2;
+                    gl.SelectGameComand_SC2 = 2;
                 }
 
                 if (button.name == "ButtonSelectBlueYellowKtSc_2")
                 {
                     ScriptSound.PlaySoundClick();
                     GameObject.Find("TextSelectGameKomandKTSc2").GetComponent<Text>().text = ScriptSelectTranslateText.TranslKtBlueYellow();
-                    SelectGameComand = 3;
+                    gl.SelectGameComand_SC2 = 3;
                 }
                 if (button.name == "ButtonSelectBlueGreenKtSc_2")
                 {
                     ScriptSound.PlaySoundClick();
                     GameObject.Find("TextSelectGameKomandKTSc2").GetComponent<Text>().text = ScriptSelectTranslateText.TranslKtBlueGreen();
-                    SelectGameComand = 4;
+                    gl.SelectGameComand_SC2 = 4;
                 }
 
                 if (button.name == "ButtonSelectYellowGreenKtSc_2")
                 {
                     ScriptSound.PlaySoundClick();
                     GameObject.Find("TextSelectGameKomandKTSc2").GetComponent<Text>().text = ScriptSelectTranslateText.TranslKtYellowGreen();
-                    SelectGameComand = 5;
+                    gl.SelectGameComand_SC2 = 5;
                 }
 
                 if (button.name == "ButtonSendChangeKtKomandGameSc_2KT")
@@ -174,6 +173,6 @@ public class ScriptDialogConfigScena2KT : MonoBehaviour, IPointerClickHandler, I
     {
 
         // Sends the last selected pair, or 0 if none was chosen since the dialog started.
-        ScriptSendKomandKT.SendGameKomandSc_2Kt(gl.selectKt, SelectGameComand);
+        ScriptSendKomandKT.SendGameKomandSc_2Kt(gl.selectKt, gl.SelectGameComand_SC2);
     }
 }

@@ -194,7 +194,7 @@ public class ScriptSendDataYT : MonoBehaviour
 
         
         // Remaps the UI number to the wire number. Most shift by one; 59 becomes 69 and 66 becomes
-        // 70. Values not listed, such as 56 and 60 to 65, are sent unchanged.
+        // 70. Values not listed, 60 to 65, are sent unchanged.
         if (numParamConfg == (byte)1)
         {
             numParamConfg = (byte)2;
@@ -413,6 +413,10 @@ public class ScriptSendDataYT : MonoBehaviour
         else if (numParamConfg == (byte)55)
         {
             numParamConfg = (byte)56;
+        }
+        else if (numParamConfg == (byte)56)
+        {
+            numParamConfg = (byte)57;
         }
         else if (numParamConfg == (byte)57)
         {

@@ -1,15 +1,22 @@
 using UnityEngine;
 
 /// <summary>
-/// The play methods are empty hooks; callers may invoke them freely without any effect.
+/// The click, hint and low-battery sounds play their clip through the object's AudioSource while
+/// sound is on; PlaySoundEndSearch and PlaySoundLoadProgram are empty hooks.
 /// </summary>
 public class ScriptSound : MonoBehaviour
 {
     CsGlobals gl;
+    AudioSource audioSource;
+
+    public AudioClip SoundClick;
+    public AudioClip SoundInfo;
+    public AudioClip SoundLowAKB;
 
     void Start()
     {
         gl = FindObjectOfType(typeof(CsGlobals)) as CsGlobals;
+        audioSource = GetComponent<AudioSource>();
     }
 
     void Update()
@@ -22,10 +29,12 @@ public class ScriptSound : MonoBehaviour
 
     public void PlaySoundInfo()
     {
+        if (gl.enableSound) audioSource.PlayOneShot(SoundInfo);
     }
 
     public void PlaySoundLowAKB()
     {
+        if (gl.enableSound) audioSource.PlayOneShot(SoundLowAKB);
     }
 
     public void PlaySoundLoadProgram()
@@ -34,5 +43,6 @@ public class ScriptSound : MonoBehaviour
 
     public void PlaySoundClick()
     {
+        if (gl.enableSound) audioSource.PlayOneShot(SoundClick);
     }
 }

@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
@@ -8,9 +11,14 @@ using Xunit;
 // One Player at a time: the engine stand-in is one process-wide scene, as on the phone.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-/// <summary>The app as a user starts it: the Player with the base's address on this machine and its own settings file.</summary>
+/// <summary>
+/// The app as a user starts it: the Player with the base's address on this machine and its own
+/// settings file, and a base of the test's own listening where the app's UDP packets go.
+/// </summary>
 sealed class App : IDisposable
 {
+    public readonly UdpClient Base = new UdpClient(new IPEndPoint(IPAddress.Any, 6989));
+    readonly List<byte[]> packets = new List<byte[]>();
     public readonly Player Player;
     public readonly StringWriter Output = new StringWriter();
     public readonly string Prefs;
@@ -26,6 +34,28 @@ sealed class App : IDisposable
     {
         foreach (string c in commands) Player.Run(c);
         return this;
+    }
+
+    /// <summary>The commands the app sent in the UDP layout since the last call, each once (the app repeats its last one).</summary>
+    public List<byte[]> Sent()
+    {
+        var from = new IPEndPoint(IPAddress.Any, 0);
+        var got = new List<byte[]>();
+        while (Base.Available > 0)
+        {
+            byte[] d = Base.Receive(ref from);
+            if (d.Length == 26 && (packets.Count == 0 || !packets[packets.Count - 1].SequenceEqual(d))) got.Add(d);
+            if (d.Length == 26) packets.Add(d);
+        }
+        return got;
+    }
+
+    /// <summary>Sends a 30-byte frame to the app's UDP port, as the base does.</summary>
+    public void Receive(params byte[] start)
+    {
+        var frame = new byte[Math.Max(30, start.Length)];
+        start.CopyTo(frame, 0);
+        Base.Send(frame, frame.Length, new IPEndPoint(IPAddress.Loopback, 6990));
     }
 
     public string Text(string name)
@@ -44,14 +74,15 @@ sealed class App : IDisposable
     }
 
     /// <summary>The app restarted on the same phone: its saved settings kept.</summary>
-    public App Restart()
+    public App Restart(params string[] options)
     {
         Dispose();
-        return new App(Prefs);
+        return new App(Prefs, options);
     }
 
     public void Dispose()
     {
         Player.Run("quit");
+        Base.Dispose();
     }
 }

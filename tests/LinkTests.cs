@@ -23,27 +23,17 @@ public class LinkTests
         return got.ToArray();
     }
 
-    /// <summary>The datagrams the app sent to the base's port, of the given length.</summary>
-    static List<byte[]> Datagrams(UdpClient udp, int length)
+    /// <summary>The hit tables the app broadcast since the last call.</summary>
+    static List<byte[]> Broadcasts(App app)
     {
         var got = new List<byte[]>();
         var from = new IPEndPoint(IPAddress.Any, 0);
-        while (udp.Available > 0)
+        while (app.Base.Available > 0)
         {
-            byte[] d = udp.Receive(ref from);
-            if (d.Length == length) got.Add(d);
+            byte[] d = app.Base.Receive(ref from);
+            if (d.Length == 320) got.Add(d);
         }
         return got;
-    }
-
-    static UdpClient BaseUdp()
-    {
-        return new UdpClient(new IPEndPoint(IPAddress.Any, 6989));
-    }
-
-    static void SendUdp(UdpClient udp, byte[] datagram)
-    {
-        udp.Send(datagram, datagram.Length, new IPEndPoint(IPAddress.Loopback, 6990));
     }
 
     [Fact]
@@ -80,9 +70,8 @@ public class LinkTests
     [Fact]
     public void J10_UdpVariantSendsQueuedPacketsAndBroadcastsSummedHits()
     {
-        using UdpClient udp = BaseUdp();
         using var app = new App().Run("wait 0.5", "click ButtonID_5 ScriptButtonID", "wait 0.5");
-        Assert.Contains(Datagrams(udp, 26), d => d[1] == 3 && d.Skip(22).SequenceEqual(new byte[] { 127, 0, 0, 1 }));
+        Assert.Contains(app.Sent(), d => d[1] == 3 && d.Skip(22).SequenceEqual(new byte[] { 127, 0, 0, 1 }));
 
         foreach (byte sender in new byte[] { 1, 2 })
         {
@@ -91,13 +80,13 @@ public class LinkTests
             table[1] = (byte)(sender | 0x80);
             table[2 + 3 * 4 + 1] = sender;       // hits on player 5, low byte
             table[2 + 3 * 4 + 2] = 1;            // one kill
-            SendUdp(udp, table);
+            app.Receive(table);
         }
-        SendUdp(udp, Frame(60, 0x65, 0x09));    // KT 1 in game, captured by colour 1
+        app.Receive(60, 0x65, 0x09);    // KT 1 in game, captured by colour 1
         app.Run("wait 0.5");
-        Datagrams(udp, 320);
+        Broadcasts(app);
         app.Run("wait 0.2");
-        byte[] broadcast = Datagrams(udp, 320).Last();
+        byte[] broadcast = Broadcasts(app).Last();
         Assert.Equal(new byte[] { 1, 0, 3, 2 }, new[] { broadcast[0], broadcast[1 + 3 * 4], broadcast[2 + 3 * 4], broadcast[3 + 3 * 4] });
         Assert.Equal(1, broadcast[302]);
         Assert.Equal(0, broadcast[303]);
@@ -106,11 +95,10 @@ public class LinkTests
     [Fact]
     public void J11_SelectingAnIdSendsClearAndSelectionAndFlipsTheIcon()
     {
-        using UdpClient udp = BaseUdp();
         using var app = new App().Run("wait 1", "click ButtonID_5 ScriptButtonID", "wait 0.3");
         CsGlobals gl = app.Player.Find<CsGlobals>();
         Assert.True(gl.izbranID[4]);
-        List<byte[]> sent = Datagrams(udp, 26);
+        List<byte[]> sent = app.Sent();
         Assert.Equal(3, sent[0][1]);
         Assert.Equal(new byte[] { 0x1F, 0x10, 0x1F, 0, 0, 0 }, sent[1].Skip(1).Take(2).Concat(sent[1].Skip(18).Take(4)));
         app.Run("wait 1.5");
@@ -123,10 +111,9 @@ public class LinkTests
     [Fact]
     public void J13_StatisticsFrameFillsTheRowAndColoursTheId()
     {
-        using UdpClient udp = BaseUdp();
         using var app = new App().Run("wait 0.5");
         // Type 3 for ID 5: blue team, 16 shots, 5 hits, 2 captures, 7 lives, 3 medkits, 1 death.
-        SendUdp(udp, Frame(3, 5, 0x05, 0, 0x10, 0, 5, 0, 2, 0, 7, 0, 3, 0, 1));
+        app.Receive(3, 5, 0x05, 0, 0x10, 0, 5, 0, 2, 0, 7, 0, 3, 0, 1);
         app.Run("wait 1");
         Assert.Equal(new[] { "7", "16", "5", "2", "3", "1" },
             new[] { "TextLifeID_5", "TextShotID_5", "TextPopadanID_5", "TextZaxvatKTID_5", "TextAptehkaID_5", "TextPoragenID_5" }.Select(app.Text));
@@ -137,10 +124,9 @@ public class LinkTests
     [Fact]
     public void J29_ControlPointFrameFillsScoresTotalsAndBattery()
     {
-        using UdpClient udp = BaseUdp();
         using var app = new App().Run("wait 0.5");
-        SendUdp(udp, Frame(60, 0x65, 0x68, 0, 10, 0, 3));
-        SendUdp(udp, Frame(60, 0x67, 0x08, 0, 5));
+        app.Receive(60, 0x65, 0x68, 0, 10, 0, 3);
+        app.Receive(60, 0x67, 0x08, 0, 5);
         app.Run("wait 1");
         Assert.Equal(new[] { "10", "3", "5", "15", "75%" },
             new[] { "TextBalliKtRed_1", "TextBalliKtBlue_1", "TextBalliKtRed_3", "TextBalliKtRed_All", "TextAkbKt_1" }.Select(app.Text));

@@ -76,6 +76,8 @@ public class Player
                 f.SetValue(script, holder.GetComponent<Button>());
             else if (f.FieldType == typeof(Sprite) && f.GetValue(script) == null)
                 f.SetValue(script, new Sprite(f.Name));
+            else if (f.FieldType == typeof(AudioClip) && f.GetValue(script) == null)
+                f.SetValue(script, new AudioClip(f.Name));
         }
         foreach (string[] s in settings.Where(s => s[0] == type.Name))
         {

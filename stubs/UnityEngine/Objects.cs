@@ -156,6 +156,23 @@ namespace UnityEngine
         }
     }
 
+    public class AudioClip : Object
+    {
+        internal AudioClip(string name)
+        {
+            this.name = name;
+        }
+    }
+
+    /// <summary>Stands in for the speaker: a clip played is one printed line.</summary>
+    public class AudioSource : Behaviour
+    {
+        public void PlayOneShot(AudioClip clip)
+        {
+            EngineLoop.log.WriteLine("(sound " + clip.name + ")");
+        }
+    }
+
     public class Camera : Behaviour
     {
         static readonly Camera mainCamera = new Camera();
