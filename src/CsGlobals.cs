@@ -28,6 +28,7 @@ public class CsGlobals : MonoBehaviour
     public bool resetCountShotKt_SC4 = false;
     public byte colorKtZaxvat_SC1 = 0;
     public byte SelectGameComand_SC2 = 0;
+    public byte numNikSet = 0;
 
 
     public bool[] zanYaheika = new bool[50];

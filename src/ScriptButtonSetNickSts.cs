@@ -19,7 +19,7 @@ public class ScriptButtonSetNickSts : MonoBehaviour, IPointerClickHandler, IEven
 				this.ScriptSound.PlaySoundClick();
 				// The target unit number is set before the dialog opens, so the dialog knows which
 				// nickId entry it is editing.
-				this.ScriptDialogNickSts.numNikSet = this.numButtonClick;
+				this.gl.numNikSet = this.numButtonClick;
 				// Preloads the edit field with the current nickname; index is the 1-based number
 				// minus one.
 				this.ScriptDialogNickSts.SetDefauleNickEdit(this.gl.nickId[(int)(this.numButtonClick - 1)]);

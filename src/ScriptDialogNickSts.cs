@@ -3,14 +3,13 @@ using UnityEngine.UI;
 using UnityEngine.EventSystems;
 
 /// <summary>
-/// Dialog for entering a player nickname; numNikSet picks which nickname slot is shown and saved,
+/// Dialog for entering a player nickname; gl.numNikSet picks which nickname slot is shown and saved,
 /// counted from 1.
 /// </summary>
 public class ScriptDialogNickSts : MonoBehaviour, IPointerClickHandler, IPointerDownHandler, IPointerUpHandler
 {
 	private CsGlobals gl;
 	public Button button;
-	public byte numNikSet;
 	private bool PanelDialogEnterNick_st = false;
 	private ScriptButtonSetNickSts ScriptButtonSetNickSts;
 	private ReadSaveSts ReadSaveSts;
@@ -22,12 +21,12 @@ public class ScriptDialogNickSts : MonoBehaviour, IPointerClickHandler, IPointer
 		{
 			if (button.name == "ButtonSendNickSts")
 			{
-				// numNikSet is 1-based, so slot 1 writes TextNickID_text[0]; a value of 0
+				// gl.numNikSet is 1-based, so slot 1 writes TextNickID_text[0]; a value of 0
 				// underflows the byte arithmetic and indexes out of range.
-				gl.TextNickID_text[numNikSet - 1].text = gl.EditChangeNickStsCO.text;
+				gl.TextNickID_text[gl.numNikSet - 1].text = gl.EditChangeNickStsCO.text;
 				// The label is updated before saving, so the shown nickname changes even if the
 				// save does not persist.
-				ReadSaveSts.SaveNickPlayer(numNikSet, gl.EditChangeNickStsCO.text);
+				ReadSaveSts.SaveNickPlayer(gl.numNikSet, gl.EditChangeNickStsCO.text);
 				ScriptSound.PlaySoundClick();
 				OnShowDialogEnterNickID(false);
 			}

@@ -48,7 +48,7 @@ public class ScreenTests
     [Fact]
     public void J4_LanguageChangesTextsAndIsSaved()
     {
-        var app = new App().Run("wait 0.5", "call ReadSaveTranslate SelectRusLang");
+        using var app = new App().Run("wait 0.5", "call ReadSaveTranslate SelectRusLang");
         Assert.Equal("Закрыть приложение?", app.Text("TextNadpisCloseProgram"));
         app.Run("call ReadSaveTranslate SelectUrkLang");
         Assert.Equal("Закрити програму?", app.Text("TextNadpisCloseProgram"));
