@@ -50,6 +50,21 @@ sealed class App : IDisposable
         return got;
     }
 
+    /// <summary>The app after start-up with these IDs selected, their packets already taken.</summary>
+    public static App Selected(params int[] ids)
+    {
+        var app = new App().Run("wait 1");
+        foreach (int id in ids) app.Run($"click ButtonID_{id} ScriptButtonID");
+        app.Run("wait 0.3").Sent();
+        return app;
+    }
+
+    /// <summary>Parameter number and the three value bytes of a command in the UDP layout.</summary>
+    public static byte[] Tail(byte[] packet)
+    {
+        return packet.Skip(18).Take(4).ToArray();
+    }
+
     /// <summary>Sends a 30-byte frame to the app's UDP port, as the base does.</summary>
     public void Receive(params byte[] start)
     {

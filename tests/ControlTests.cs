@@ -6,12 +6,6 @@ using Xunit;
 /// <summary>J20-J22 (YT units), J28 (KT scenario settings) and J33 (sounds).</summary>
 public class ControlTests
 {
-    /// <summary>Parameter number and the three value bytes of a command in the UDP layout.</summary>
-    static byte[] Tail(byte[] packet)
-    {
-        return packet.Skip(18).Take(4).ToArray();
-    }
-
     static App WithYt1Selected()
     {
         return new App().Run("wait 1", "click ButtonPanelPodkl_YT ScriptSelectPanel_PanelConnect",
@@ -41,7 +35,7 @@ public class ControlTests
         app.Run("type EditChangeParamYT 5", "click ButtonSendParamYT ScriptDialogEnterParamConfigYT", "wait 0.2");
         byte[] packet = app.Sent().Single();
         Assert.Equal(62, packet[1]);
-        Assert.Equal(new byte[] { 57, 5, 0, 0 }, Tail(packet));
+        Assert.Equal(new byte[] { 57, 5, 0, 0 }, App.Tail(packet));
         Assert.Equal("5", app.Label("ButtonZnahenieYT_56"));
         Assert.Equal(5, PlayerPrefs.GetInt("znahenieYT56"));
     }
@@ -58,9 +52,9 @@ public class ControlTests
             "click ButtonSendComandResetGameParametrYT ScriptDialogChangeIdYT", "wait 0.2");
         List<byte[]> sent = app.Sent();
         Assert.Equal(new byte[] { 62, 62 }, sent.Select(p => p[1]));
-        Assert.Equal(new byte[] { 67, 0, 0, 110 }, Tail(sent[0]));
+        Assert.Equal(new byte[] { 67, 0, 0, 110 }, App.Tail(sent[0]));
         Assert.Equal(0x01, sent[0][2 + 107 / 8] >> (107 % 8) & 1);
-        Assert.Equal(new byte[] { 68, 0, 0, 0 }, Tail(sent[1]));
+        Assert.Equal(new byte[] { 68, 0, 0, 0 }, App.Tail(sent[1]));
     }
 
     [Fact]
@@ -74,8 +68,8 @@ public class ControlTests
             "click ButtonSendChangeKtKomandGameSc_2KT ScriptDialogConfigScena2KT", "wait 0.2");
         List<byte[]> sent = app.Sent();
         Assert.Equal(new byte[] { 0x3D, 0x3D }, sent.Select(p => p[1]));
-        Assert.Equal(new byte[] { 9, 0, 0, 1 }, Tail(sent[0]));
-        Assert.Equal(new byte[] { 0x0E, 0, 0, 4 }, Tail(sent[1]));
+        Assert.Equal(new byte[] { 9, 0, 0, 1 }, App.Tail(sent[0]));
+        Assert.Equal(new byte[] { 0x0E, 0, 0, 4 }, App.Tail(sent[1]));
         Assert.Equal("ImageSelectBlueZaxvat", app.Player.Find("ImageSelectColorZaxvat").GetComponent<UnityEngine.UI.Image>().sprite.name);
     }
 

@@ -6,23 +6,10 @@ using Xunit;
 /// <summary>J12, J14-J19: IDs, nicknames, the kit settings table and the damage table.</summary>
 public class KitTests
 {
-    /// <summary>Parameter number and the three value bytes of a command in the UDP layout.</summary>
-    static byte[] Tail(byte[] packet)
-    {
-        return packet.Skip(18).Take(4).ToArray();
-    }
-
-    static App WithId5Selected(string prefs = null)
-    {
-        var app = new App(prefs).Run("wait 1", "click ButtonID_5 ScriptButtonID", "wait 0.3");
-        app.Sent();
-        return app;
-    }
-
     [Fact]
     public void J12_ChangeIdStepsRefusesAndSends()
     {
-        using App app = WithId5Selected();
+        using App app = App.Selected(5);
         app.Run("click ButtonChangeID ScriptChangeID");
         Assert.Equal(1f, app.Scale("PanelDialogChangeID"));
         app.Run("type EditChangeID 100", "click ButtonPlusChangeID ScriptChangeID");
@@ -35,7 +22,7 @@ public class KitTests
         app.Run("type EditChangeID 9", "click ButtonSendChangeID ScriptChangeID", "wait 0.3");
         byte[] packet = app.Sent().First();
         Assert.Equal(8, packet[1]);
-        Assert.Equal(new byte[] { 1, 0, 0, 9 }, Tail(packet));
+        Assert.Equal(new byte[] { 1, 0, 0, 9 }, App.Tail(packet));
         Assert.False(app.Player.Find<CsGlobals>().izbranID[4]);
         app.Run("click ButtonCloseDialogChangeID ScriptButtonCloseChangeID");
         Assert.Equal(0f, app.Scale("PanelDialogChangeID"));
@@ -66,13 +53,13 @@ public class KitTests
     [Fact]
     public void J16_EditedSettingIsSentShownAndKept()
     {
-        using App app = WithId5Selected();
+        using App app = App.Selected(5);
         app.Run("click ButtonConfig_2 ScriptButtonTableConfigID");
         Assert.Equal(1f, app.Scale("PanelDialogEnterParamID"));
         app.Run("type EditChangeParamID 7", "click ButtonSendParamID ScriptDialogEnterParamConfigID", "wait 0.3");
         byte[] packet = app.Sent().Single();
         Assert.Equal(10, packet[1]);
-        Assert.Equal(new byte[] { 1, 0, 0, 7 }, Tail(packet));
+        Assert.Equal(new byte[] { 1, 0, 0, 7 }, App.Tail(packet));
         Assert.Equal("7", app.Label("ButtonConfig_2"));
         Assert.Equal(7, PlayerPrefs.GetInt("configID2"));
         Assert.NotEqual("", app.Text("TextShowConfigSendID"));
@@ -83,7 +70,7 @@ public class KitTests
     [Fact]
     public void SettingRowsOfEachCommandFamilyBuildTheirPackets()
     {
-        using App app = WithId5Selected();
+        using App app = App.Selected(5);
         // Row: typed value, command in the UDP layout, parameter and value bytes.
         var rows = new (int row, int value, byte command, byte[] tail)[]
         {
@@ -98,14 +85,14 @@ public class KitTests
                 "click ButtonSendParamID ScriptDialogEnterParamConfigID", "wait 0.2");
             byte[] packet = app.Sent().Single();
             Assert.Equal(r.command, packet[1]);
-            Assert.Equal(r.tail, Tail(packet));
+            Assert.Equal(r.tail, App.Tail(packet));
         }
     }
 
     [Fact]
     public void J16_ValueOutOfRangeIsRefusedAndNothingIsSent()
     {
-        using App app = WithId5Selected();
+        using App app = App.Selected(5);
         app.Run("click ButtonConfig_2 ScriptButtonTableConfigID", "type EditChangeParamID 999",
             "click ButtonSendParamID ScriptDialogEnterParamConfigID", "wait 0.5");
         Assert.Empty(app.Sent());
@@ -125,7 +112,7 @@ public class KitTests
     [Fact]
     public void J17_ResendSendsTheRowAgain()
     {
-        using App app = WithId5Selected();
+        using App app = App.Selected(5);
         app.Run("click ButtonSendConfigNum_2 ScriptButtonTableConfigID", "wait 0.3");
         Assert.Single(app.Sent());
     }
@@ -144,7 +131,7 @@ public class KitTests
     [Fact]
     public void J19_DamageTableEditsAndResendsARow()
     {
-        using App app = WithId5Selected();
+        using App app = App.Selected(5);
         app.Run("click ButtonSendConfigNum_86 ScriptButtonTableConfigID");
         Assert.Equal(1f, app.Scale("PanelDialogConfigTableYron"));
         app.Run("click ButtonConfigYronTag_3 ScriptButtonDialogParamYron", "type EditChangeParamID 40",
@@ -152,7 +139,7 @@ public class KitTests
             "click ButtonSendConfigNumYronTag_3 ScriptButtonDialogParamYron", "wait 0.3");
         List<byte[]> sent = app.Sent();
         Assert.Equal(2, sent.Count);
-        Assert.All(sent, p => Assert.Equal(new byte[] { 32, 1, 0, 2, 40 }, new[] { p[1] }.Concat(Tail(p))));
+        Assert.All(sent, p => Assert.Equal(new byte[] { 32, 1, 0, 2, 40 }, new[] { p[1] }.Concat(App.Tail(p))));
         app.Run("click ButtonCloseDialogConfigTableYron ScriptButtonCloseDialogConfigYron");
         Assert.Equal(0f, app.Scale("PanelDialogConfigTableYron"));
     }
