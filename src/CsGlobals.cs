@@ -26,7 +26,15 @@ public class CsGlobals : MonoBehaviour
     public bool OnEnableZahitaOboryd = false;
     public byte numParamConfigID = 0;
     public bool resetCountShotKt_SC4 = false;
+    /// <summary>
+    /// Colour index sent to the point: 0 red, 1 blue, 2 yellow, 3 green. Defaults to 0 (red) until
+    /// a colour button is pressed, even if the image shows something else.
+    /// </summary>
     public byte colorKtZaxvat_SC1 = 0;
+    /// <summary>
+    /// Team pair index: 0 red/blue, 1 red/yellow, 2 red/green, 3 blue/yellow, 4 blue/green, 5
+    /// yellow/green. Starts at 0 until a selection is made.
+    /// </summary>
     public byte SelectGameComand_SC2 = 0;
     public byte numNikSet = 0;
 

@@ -20,10 +20,6 @@ public class ScriptDialogConfigScena1KT : MonoBehaviour, IPointerClickHandler, I
     public Sprite ImageSelectYellowZaxvat;
     public Sprite ImageSelectGreenZaxvat;
     private ScriptSound ScriptSound;
-    /// <summary>
-    /// Colour index sent to the point, gl.colorKtZaxvat_SC1: 0 red, 1 blue, 2 yellow, 3 green.
-    /// Defaults to 0 (red) until a colour button is pressed, even if the image shows something else.
-    /// </summary>
 
     public void OnPointerClick(PointerEventData eventData)
     {

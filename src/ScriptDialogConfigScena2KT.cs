@@ -13,10 +13,6 @@ public class ScriptDialogConfigScena2KT : MonoBehaviour, IPointerClickHandler, I
     private CsGlobals gl;
     private ScriptSelectTranslateText ScriptSelectTranslateText;
     private ScriptSendKomandKT ScriptSendKomandKT;
-    /// <summary>
-    /// Team pair index, gl.SelectGameComand_SC2: 0 red/blue, 1 red/yellow, 2 red/green, 3
-    /// blue/yellow, 4 blue/green, 5 yellow/green. Starts at 0 until a selection is made.
-    /// </summary>
     private ScriptSound ScriptSound;
 
     public void OnPointerClick(PointerEventData eventData)
