@@ -169,6 +169,8 @@ public class SelectPanel : MonoBehaviour
 
         PanelDialogSensorKT.GetComponent<RectTransform>().localPosition = new Vector3(0f, 62.875f, 0f);
         PanelDialogSensorKT.GetComponent<RectTransform>().localScale = new Vector3(0f, 0f, 0f);
+        PanelDialogParamYT.GetComponent<RectTransform>().localScale = new Vector3(0f, 0f, 0f);
+        PanelDialogChangeIdYT.GetComponent<RectTransform>().localScale = new Vector3(0f, 0f, 0f);
 
         // Unlike the other dialogs, the exit dialog is placed at PanelConnect's world position.
         PanelDialogExitProgram.GetComponent<RectTransform>().position = PanelConnect.GetComponent<RectTransform>().position;

@@ -8,8 +8,7 @@ public class ControlTests
 {
     static App WithYt1Selected()
     {
-        return new App().Run("wait 1", "click ButtonPanelPodkl_YT ScriptSelectPanel_PanelConnect",
-            "click ButtonID_108 ScriptButtonID", "click ButtonSelectYT_1 ScriptButtonSelectYT");
+        return new App().Run("wait 1", "click ButtonID_108 ScriptButtonID", "click ButtonSelectYT_1 ScriptButtonSelectYT", "wait 0.3");
     }
 
     [Fact]

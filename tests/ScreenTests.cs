@@ -31,7 +31,8 @@ public class ScreenTests
     {
         using var app = new App().Run("wait 0.5");
         OnlyPanel(app, "PanelConnectBase");
-        Assert.Equal(0f, app.Scale("DialogCloseProgram"));
+        foreach (string dialog in new[] { "DialogCloseProgram", "PanelDialogEnterParamID", "PanelDialogEnterParamYT", "PanelDialogChangeIdYT" })
+            Assert.Equal(0f, app.Scale(dialog));
         Assert.Equal("Закрити програму?", app.Text("TextNadpisCloseProgram"));
         Assert.True(PlayerPrefs.HasKey("nick100") && PlayerPrefs.HasKey("configID86") && PlayerPrefs.HasKey("znahenieYT65"));
     }
