@@ -58,9 +58,12 @@ public class ScreenTests
     }
 
     [Fact]
-    public void J5_BackKeyShowsExitDialogNoHidesItYesQuits()
+    public void J5_BackKeyClosesTheOpenDialogElseShowsExitDialogNoHidesItYesQuits()
     {
-        using var app = new App().Run("wait 0.5", "key escape");
+        using var app = new App().Run("wait 0.5", "click ButtonSetNickID_5 ScriptButtonSetNickSts", "key escape");
+        Assert.Equal(0f, app.Scale("PanelDialogEnterNickSts"));
+        Assert.Equal(0f, app.Scale("DialogCloseProgram"));
+        app.Run("key escape");
         Assert.Equal(1f, app.Scale("DialogCloseProgram"));
         app.Run("click ButtonDialogExitProgram_NET ScriptDialogCloseProgramWork");
         Assert.Equal(0f, app.Scale("DialogCloseProgram"));
