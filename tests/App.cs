@@ -18,7 +18,7 @@ using Xunit;
 sealed class App : IDisposable
 {
     public readonly UdpClient Base = new UdpClient(new IPEndPoint(IPAddress.Any, 6989));
-    readonly List<byte[]> packets = new List<byte[]>();
+    byte[] lastCommand;
     public readonly Player Player;
     public readonly StringWriter Output = new StringWriter();
     public readonly string Prefs;
@@ -36,16 +36,27 @@ sealed class App : IDisposable
         return this;
     }
 
-    /// <summary>The commands the app sent in the UDP layout since the last call, each once (the app repeats its last one).</summary>
-    public List<byte[]> Sent()
+    /// <summary>The datagrams of this length that the app sent to the base since the last read; others are dropped.</summary>
+    public List<byte[]> Datagrams(int length)
     {
         var from = new IPEndPoint(IPAddress.Any, 0);
         var got = new List<byte[]>();
         while (Base.Available > 0)
         {
             byte[] d = Base.Receive(ref from);
-            if (d.Length == 26 && (packets.Count == 0 || !packets[packets.Count - 1].SequenceEqual(d))) got.Add(d);
-            if (d.Length == 26) packets.Add(d);
+            if (d.Length == length) got.Add(d);
+        }
+        return got;
+    }
+
+    /// <summary>The commands the app sent in the UDP layout since the last call, each once (the app repeats its last one).</summary>
+    public List<byte[]> Sent()
+    {
+        var got = new List<byte[]>();
+        foreach (byte[] d in Datagrams(26))
+        {
+            if (lastCommand == null || !lastCommand.SequenceEqual(d)) got.Add(d);
+            lastCommand = d;
         }
         return got;
     }
@@ -89,10 +100,10 @@ sealed class App : IDisposable
     }
 
     /// <summary>The app restarted on the same phone: its saved settings kept.</summary>
-    public App Restart(params string[] options)
+    public App Restart()
     {
         Dispose();
-        return new App(Prefs, options);
+        return new App(Prefs);
     }
 
     public void Dispose()

@@ -23,19 +23,6 @@ public class LinkTests
         return got.ToArray();
     }
 
-    /// <summary>The hit tables the app broadcast since the last call.</summary>
-    static List<byte[]> Broadcasts(App app)
-    {
-        var got = new List<byte[]>();
-        var from = new IPEndPoint(IPAddress.Any, 0);
-        while (app.Base.Available > 0)
-        {
-            byte[] d = app.Base.Receive(ref from);
-            if (d.Length == 320) got.Add(d);
-        }
-        return got;
-    }
-
     [Fact]
     public void J9_TcpVariantKeepsAliveSendsQueuedPacketsAndDispatchesFrames()
     {
@@ -84,9 +71,9 @@ public class LinkTests
         }
         app.Receive(60, 0x65, 0x09);    // KT 1 in game, captured by colour 1
         app.Run("wait 0.5");
-        Broadcasts(app);
+        app.Datagrams(320);
         app.Run("wait 0.2");
-        byte[] broadcast = Broadcasts(app).Last();
+        byte[] broadcast = app.Datagrams(320).Last();
         Assert.Equal(new byte[] { 1, 0, 3, 2 }, new[] { broadcast[0], broadcast[1 + 3 * 4], broadcast[2 + 3 * 4], broadcast[3 + 3 * 4] });
         Assert.Equal(1, broadcast[302]);
         Assert.Equal(0, broadcast[303]);

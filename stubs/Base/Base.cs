@@ -43,10 +43,12 @@ public static class Base
         });
         Background(() =>
         {
+            var keepAlive = new byte[FrameLength];
+            keepAlive[0] = 2;
             while (true)
             {
                 Thread.Sleep(1000);
-                Send(new byte[FrameLength] { 2, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0 });
+                Send(keepAlive);
             }
         });
         string line;

@@ -14,6 +14,7 @@ namespace UnityEngine
         internal static List<MonoBehaviour> scripts = new List<MonoBehaviour>();
         internal static List<(MonoBehaviour owner, Coroutine co)> coroutines = new List<(MonoBehaviour, Coroutine)>();
         static readonly HashSet<MonoBehaviour> started = new HashSet<MonoBehaviour>();
+        static readonly Dictionary<(Type, string), MethodInfo> messages = new Dictionary<(Type, string), MethodInfo>();
 
         internal static TextWriter log = Console.Out;
         internal static Action<string> buildScene;
@@ -75,8 +76,10 @@ namespace UnityEngine
 
         internal static void Message(MonoBehaviour script, string message)
         {
-            MethodInfo method = script.GetType().GetMethod(message,
-                BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+            var key = (script.GetType(), message);
+            if (!messages.TryGetValue(key, out MethodInfo method))
+                messages[key] = method = key.Item1.GetMethod(message,
+                    BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
             if (method != null)
                 Guard(script.GetType().Name + "." + message,
                     () => method.Invoke(script, BindingFlags.DoNotWrapExceptions, null, null, null));
