@@ -96,6 +96,14 @@ public class ScreenTests
     }
 
     [Fact]
+    public void J6_BatteryFallingIntoTheLowBandSoundsTheAlertOnce()
+    {
+        using var app = new App(null, "--battery", "0.5").Run("wait 2.5", "battery 0.08", "wait 2.5");
+        Assert.Equal(2, app.Output.ToString().Split("(sound SoundLowAKB)").Length);
+        Assert.Equal("ImageZarad_0", app.Player.Find("ImageBettaryPanelPanelPodlk_Tel").GetComponent<Image>().sprite.name);
+    }
+
+    [Fact]
     public void J7_SideMenuButtonMovesThePanelBackAndForth()
     {
         using var app = new App().Run("wait 0.5", "click ButtonLeftPanelConfigKT ScriptButtonUpDownLeftMenu");

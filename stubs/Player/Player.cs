@@ -138,6 +138,9 @@ public class Player
                 case "wait":
                     Wait(float.Parse(word[1], CultureInfo.InvariantCulture));
                     break;
+                case "battery":
+                    EngineLoop.battery = float.Parse(word[1], CultureInfo.InvariantCulture);
+                    break;
                 case "show":
                     output.WriteLine(Show(word[1]));
                     break;
