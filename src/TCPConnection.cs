@@ -666,9 +666,7 @@ public class TCPConnection : MonoBehaviour
 		}
 
 
-		byte[] net = IPAddress.Parse(Server).GetAddressBytes();
-
-		if(ipAdr[0]==net[0] && ipAdr[1]==net[1] && ipAdr[2]==net[2])
+		if(OnServerNetwork(ipAdr))
 		{ 
 			val = true;
 		}
@@ -684,15 +682,20 @@ public class TCPConnection : MonoBehaviour
 	private string GetIP()
 	{
 		string IP = "";
-		byte[] net = IPAddress.Parse(Server).GetAddressBytes();
 		foreach(System.Net.NetworkInformation.NetworkInterface n in System.Net.NetworkInformation.NetworkInterface.GetAllNetworkInterfaces())
 			foreach(System.Net.NetworkInformation.UnicastIPAddressInformation a in n.GetIPProperties().UnicastAddresses)
 			{
 				byte[] ipAdr = a.Address.GetAddressBytes();
-				if(ipAdr.Length==4 && ipAdr[0]==net[0] && ipAdr[1]==net[1] && ipAdr[2]==net[2]) IP = a.Address.ToString();
+				if(ipAdr.Length==4 && OnServerNetwork(ipAdr)) IP = a.Address.ToString();
 			}
 
 		return IP;
+	}
+
+	private bool OnServerNetwork(byte[] ipAdr)
+	{
+		byte[] net = IPAddress.Parse(Server).GetAddressBytes();
+		return ipAdr[0]==net[0] && ipAdr[1]==net[1] && ipAdr[2]==net[2];
 	}
 
 	public void DecodeBufRadioBase(byte[] buf, byte len)
