@@ -96,39 +96,41 @@ public class RadioTests
         Assert.Equal(new byte[] { 6, 0, 0, 0 }, App.Tail(sent[1]));
     }
 
+    /// <summary>
+    /// A value typed into the grenade and function-point dialog from a table button, then sent
+    /// with the table's send button; the label shows it, also after a restart. Returns the packets.
+    /// </summary>
+    static List<byte[]> TableValueIsSentShownAndKept(string button, string script, string send, string value)
+    {
+        using App app = App.Selected();
+        app.Run($"click {button} {script}");
+        Assert.Equal(1f, app.Scale("PanelDialogEnterParamGranate"));
+        app.Run($"type EditChangeParamGranate {value}", "click ButtonSendParamGranate ScriptDialogEnterParamDop", "wait 0.2",
+            $"click {send} {script}", "wait 0.2");
+        List<byte[]> sent = app.Sent();
+        Assert.Equal(value, app.Label(button));
+        using App again = app.Restart().Run("wait 1");
+        Assert.Equal(value, again.Label(button));
+        return sent;
+    }
+
     [Fact]
     public void J30_GrenadeSettingGoesToSlot114AndIsKept()
     {
-        using App app = App.Selected();
-        app.Run("click ButtonConfigGran_1 ScriptButtonTableConfigGranate");
-        Assert.Equal(1f, app.Scale("PanelDialogEnterParamGranate"));
-        app.Run("type EditChangeParamGranate 300", "click ButtonSendParamGranate ScriptDialogEnterParamDop", "wait 0.2",
-            "click ButtonSendConfigNumGran_1 ScriptButtonTableConfigGranate", "wait 0.2");
-        List<byte[]> sent = app.Sent();
+        List<byte[]> sent = TableValueIsSentShownAndKept("ButtonConfigGran_1", "ScriptButtonTableConfigGranate", "ButtonSendConfigNumGran_1", "300");
         Assert.Equal(2, sent.Count);
         Assert.All(sent, p => Assert.Equal(new byte[] { 67, 1, 0, 1, 44 }, new[] { p[1] }.Concat(App.Tail(p))));
         Assert.True(Addressed(sent[0], 114));
-        Assert.Equal("300", app.Label("ButtonConfigGran_1"));
-        using App again = app.Restart().Run("wait 1");
-        Assert.Equal("300", again.Label("ButtonConfigGran_1"));
     }
 
     [Fact]
     public void J31_FunctionPointSettingGoesToSlot115AndIsKept()
     {
-        using App app = App.Selected();
-        app.Run("click ButtonConfigFunctionPoint_1 ScriptButtonTableConfigFunPoi");
-        Assert.Equal(1f, app.Scale("PanelDialogEnterParamGranate"));
-        app.Run("type EditChangeParamGranate 7", "click ButtonSendParamGranate ScriptDialogEnterParamDop", "wait 0.2",
-            "click ButtonSendConfigNumFunctionPoint_1 ScriptButtonTableConfigFunPoi", "wait 0.2");
-        List<byte[]> sent = app.Sent();
+        List<byte[]> sent = TableValueIsSentShownAndKept("ButtonConfigFunctionPoint_1", "ScriptButtonTableConfigFunPoi", "ButtonSendConfigNumFunctionPoint_1", "7");
         Assert.Equal(2, sent.Count);
         Assert.All(sent, p => Assert.Equal(68, p[1]));
         Assert.Equal(7, sent[0][21]);
         Assert.True(Addressed(sent[0], 115));
-        Assert.Equal("7", app.Label("ButtonConfigFunctionPoint_1"));
-        using App again = app.Restart().Run("wait 1");
-        Assert.Equal("7", again.Label("ButtonConfigFunctionPoint_1"));
     }
 
     [Fact]
