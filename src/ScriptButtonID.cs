@@ -181,6 +181,7 @@ public class ScriptButtonID : MonoBehaviour,
     public void ChangeColor(byte color, byte numBut)
     {
         needChangeIcon[numBut] = true;
+        napravlenieImage[numBut] = false;
         numIcon[numBut] = color;
     }
 

@@ -93,6 +93,8 @@ public class LinkTests
         app.Run("click ButtonID_5 ScriptButtonID", "wait 1.5");
         Assert.False(gl.izbranID[4]);
         Assert.Equal("ImageStartProgram", gl.butonId[4].image.sprite.name);
+        app.Run("click ButtonID_5 ScriptButtonID", "wait 1", "click ButtonID_5 ScriptButtonID", "wait 2");
+        Assert.Equal("ImageStartProgram", gl.butonId[4].image.sprite.name);
     }
 
     [Fact]
