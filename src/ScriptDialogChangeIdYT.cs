@@ -161,8 +161,8 @@ public class ScriptDialogChangeIdYT : MonoBehaviour, IPointerClickHandler, IPoin
     }
 
     /// <summary>
-    /// Sends a change-ID command only when the new ID differs from the current one; otherwise it
-    /// starts the error hint fade.
+    /// Sends a change-ID command only when the new ID is 1 to 7 and differs from the current one;
+    /// otherwise it starts the error hint fade.
     /// </summary>
     void SetParavDataInButton()
     {
@@ -170,7 +170,7 @@ public class ScriptDialogChangeIdYT : MonoBehaviour, IPointerClickHandler, IPoin
 
         int.TryParse(gl.EditChangeIdYTCO.text, out int dt); 
 
-        if (gl.numButtonChangeID != (byte)dt)
+        if (dt >= 1 && dt <= 7 && gl.numButtonChangeID != (byte)dt)
         {
             for (byte n = 0; n < 7; n++)
             {

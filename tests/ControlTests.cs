@@ -54,6 +54,8 @@ public class ControlTests
         Assert.Equal(new byte[] { 67, 0, 0, 110 }, App.Tail(sent[0]));
         Assert.Equal(0x01, sent[0][2 + 107 / 8] >> (107 % 8) & 1);
         Assert.Equal(new byte[] { 68, 0, 0, 0 }, App.Tail(sent[1]));
+        app.Run("type EditChangeIdYT 9", "click ButtonSendComandChangeIdYt ScriptDialogChangeIdYT", "wait 0.2");
+        Assert.Empty(app.Sent());
     }
 
     [Fact]
