@@ -230,4 +230,13 @@ public class ScriptUdpObrSvaz : MonoBehaviour
         return Convert.ToByte(Convert.ToInt32(b) & (~(1 << pos)));
     }
     //--------------------------------------------------------
+    private void OnDestroy()
+    {
+        if (server != null)
+        {
+            server.Close();
+            server = null;
+        }
+    }
+    //--------------------------------------------------------
 }
