@@ -147,6 +147,10 @@ public class TCPConnection : MonoBehaviour
 		{
 			timeLeft = 2f;
 
+			Running = false;
+			if (Writer != null) Writer.Join();
+			if (Reader != null) Reader.Join();
+			if (Connection != null) Connection.Close();
 			createTcpClient();
 		}
 
@@ -376,7 +380,10 @@ public class TCPConnection : MonoBehaviour
 		}
 		else if(GetProstoi())
 		{
-	        WriteQueue.Enqueue(new OutgoingMessage(b, onDone));
+			lock (WriteQueue)
+			{
+	        	WriteQueue.Enqueue(new OutgoingMessage(b, onDone));
+			}
 		}
 		else
 		{
@@ -392,10 +399,15 @@ public class TCPConnection : MonoBehaviour
         while (Running & Connection.Connected)
         {
 
-            if (WriteQueue.Count > 0)
+            OutgoingMessage b = null;
+            lock (WriteQueue)
             {
-                OutgoingMessage b = WriteQueue.Dequeue();
+                if (WriteQueue.Count > 0)
+                    b = WriteQueue.Dequeue();
+            }
 
+            if (b != null)
+            {
                 Stream.Write(b.Data, 0, b.Data.Length);
                 b.Done();
             }

@@ -47,6 +47,10 @@ public class LinkTests
             app.Run("wait 1");
             Assert.Equal("7", app.Text("TextLifeID_5"));
             Assert.Equal("16", app.Text("TextShotID_5"));
+            app.Run("wait 2.5");
+            using TcpClient again = listener.AcceptTcpClient();
+            link.ReceiveTimeout = 1000;
+            while (stream.Read(new byte[4096], 0, 4096) > 0) { }
         }
         finally
         {
