@@ -24,25 +24,25 @@ public class ScriptButtonAktSts : MonoBehaviour, IPointerClickHandler, IEventSys
 					// 11 marks an unknown level and is shown as "xxx". Only 0, 25, 50, 75 and 100
 					// are mapped, so any other value keeps the previous string (null on the first
 					// click).
-					if (this.gl.AkbTager[(int)(this.numButtonClick - 1)] != 11)
+					if (this.gl.AkbTager[this.numButtonClick - 1] != 11)
 					{
-						if (this.gl.AkbTager[(int)(this.numButtonClick - 1)] == 0)
+						if (this.gl.AkbTager[this.numButtonClick - 1] == 0)
 						{
 							this.AKKTagStr = "0";
 						}
-						else if (this.gl.AkbTager[(int)(this.numButtonClick - 1)] == 25)
+						else if (this.gl.AkbTager[this.numButtonClick - 1] == 25)
 						{
 							this.AKKTagStr = "25";
 						}
-						else if (this.gl.AkbTager[(int)(this.numButtonClick - 1)] == 50)
+						else if (this.gl.AkbTager[this.numButtonClick - 1] == 50)
 						{
 							this.AKKTagStr = "50";
 						}
-						else if (this.gl.AkbTager[(int)(this.numButtonClick - 1)] == 75)
+						else if (this.gl.AkbTager[this.numButtonClick - 1] == 75)
 						{
 							this.AKKTagStr = "75";
 						}
-						else if (this.gl.AkbTager[(int)(this.numButtonClick - 1)] == 100)
+						else if (this.gl.AkbTager[this.numButtonClick - 1] == 100)
 						{
 							this.AKKTagStr = "100";
 						}
@@ -51,25 +51,25 @@ public class ScriptButtonAktSts : MonoBehaviour, IPointerClickHandler, IEventSys
 					{
 						this.AKKTagStr = "xxx";
 					}
-					if (this.gl.AkbBand[(int)(this.numButtonClick - 1)] != 11)
+					if (this.gl.AkbBand[this.numButtonClick - 1] != 11)
 					{
-						if (this.gl.AkbBand[(int)(this.numButtonClick - 1)] == 0)
+						if (this.gl.AkbBand[this.numButtonClick - 1] == 0)
 						{
 							this.AKKBandStr = "0";
 						}
-						else if (this.gl.AkbBand[(int)(this.numButtonClick - 1)] == 25)
+						else if (this.gl.AkbBand[this.numButtonClick - 1] == 25)
 						{
 							this.AKKBandStr = "25";
 						}
-						else if (this.gl.AkbBand[(int)(this.numButtonClick - 1)] == 50)
+						else if (this.gl.AkbBand[this.numButtonClick - 1] == 50)
 						{
 							this.AKKBandStr = "50";
 						}
-						else if (this.gl.AkbBand[(int)(this.numButtonClick - 1)] == 75)
+						else if (this.gl.AkbBand[this.numButtonClick - 1] == 75)
 						{
 							this.AKKBandStr = "75";
 						}
-						else if (this.gl.AkbBand[(int)(this.numButtonClick - 1)] == 100)
+						else if (this.gl.AkbBand[this.numButtonClick - 1] == 100)
 						{
 							this.AKKBandStr = "100";
 						}
@@ -81,7 +81,7 @@ public class ScriptButtonAktSts : MonoBehaviour, IPointerClickHandler, IEventSys
 					this.AllString = this.ScriptSelectTranslateText.TranslateAkbTag() + ": " + this.AKKTagStr + "%, " + this.ScriptSelectTranslateText.TranslateAkbBand() + ": " + this.AKKBandStr + "%";
 					// Index is the 1-based unit number minus one, e.g. "ButtonShowAkbID_12" writes
 					// into TextAKB[11].
-					this.gl.TextAKB[(int)(this.numButtonClick - 1)].text = this.AllString;
+					this.gl.TextAKB[this.numButtonClick - 1].text = this.AllString;
 					this.needShowAKB = true;
 					return;
 				}
@@ -127,13 +127,13 @@ public class ScriptButtonAktSts : MonoBehaviour, IPointerClickHandler, IEventSys
 		// Every instance runs this loop and sets all 100 rows fully visible at alpha 250.
 		for (this.i = 1; this.i < 101; this.i += 1)
 		{
-			this.gl.TextLifeSts[(int)(this.i - 1)].color = new Color32(0, 0, 0, 250);
-			this.gl.TextShotSts[(int)(this.i - 1)].color = new Color32(0, 0, 0, 250);
-			this.gl.TextPopadanSts[(int)(this.i - 1)].color = new Color32(0, 0, 0, 250);
-			this.gl.TextZaxvatKtSts[(int)(this.i - 1)].color = new Color32(0, 0, 0, 250);
-			this.gl.TextAptehkaSts[(int)(this.i - 1)].color = new Color32(0, 0, 0, 250);
-			this.gl.TextPoragenSts[(int)(this.i - 1)].color = new Color32(0, 0, 0, 250);
-			this.gl.TextEffectSts[(int)(this.i - 1)].color = new Color32(0, 0, 0, 250);
+			this.gl.TextLifeSts[this.i - 1].color = new Color32(0, 0, 0, 250);
+			this.gl.TextShotSts[this.i - 1].color = new Color32(0, 0, 0, 250);
+			this.gl.TextPopadanSts[this.i - 1].color = new Color32(0, 0, 0, 250);
+			this.gl.TextZaxvatKtSts[this.i - 1].color = new Color32(0, 0, 0, 250);
+			this.gl.TextAptehkaSts[this.i - 1].color = new Color32(0, 0, 0, 250);
+			this.gl.TextPoragenSts[this.i - 1].color = new Color32(0, 0, 0, 250);
+			this.gl.TextEffectSts[this.i - 1].color = new Color32(0, 0, 0, 250);
 		}
 		this.ScriptSelectTranslateText = (UnityEngine.Object.FindObjectOfType(typeof(ScriptSelectTranslateText)) as ScriptSelectTranslateText);
 		this.ScriptSound = (UnityEngine.Object.FindObjectOfType(typeof(ScriptSound)) as ScriptSound);
@@ -171,22 +171,21 @@ public class ScriptButtonAktSts : MonoBehaviour, IPointerClickHandler, IEventSys
 			this.timeLeftAKB = 0.001f;
 			if (!this.hagShowAKB)
 			{
-				this.gl.TextAKB[(int)(this.numButtonClick - 1)].color = new Color32(this.TextColoAKB[0], this.TextColoAKB[1], this.TextColoAKB[2], this.TextColoAKB[3]);
+				this.gl.TextAKB[this.numButtonClick - 1].color = new Color32(this.TextColoAKB[0], this.TextColoAKB[1], this.TextColoAKB[2], this.TextColoAKB[3]);
 				// Crossfade: the stats rows get alpha 250 minus the battery text alpha, so one
 				// fades out while the other fades in.
-				this.gl.TextLifeSts[(int)(this.numButtonClick - 1)].color = new Color32(0, 0, 0, (byte)((int)(250 - this.TextColoAKB[3])));
-				this.gl.TextShotSts[(int)(this.numButtonClick - 1)].color = new Color32(0, 0, 0, (byte)((int)(250 - this.TextColoAKB[3])));
-				this.gl.TextPopadanSts[(int)(this.numButtonClick - 1)].color = new Color32(0, 0, 0, (byte)((int)(250 - this.TextColoAKB[3])));
-				this.gl.TextZaxvatKtSts[(int)(this.numButtonClick - 1)].color = new Color32(0, 0, 0, (byte)((int)(250 - this.TextColoAKB[3])));
-				this.gl.TextAptehkaSts[(int)(this.numButtonClick - 1)].color = new Color32(0, 0, 0, (byte)((int)(250 - this.TextColoAKB[3])));
-				this.gl.TextPoragenSts[(int)(this.numButtonClick - 1)].color = new Color32(0, 0, 0, (byte)((int)(250 - this.TextColoAKB[3])));
-				this.gl.TextEffectSts[(int)(this.numButtonClick - 1)].color = new Color32(0, 0, 0, (byte)((int)(250 - this.TextColoAKB[3])));
+				this.gl.TextLifeSts[this.numButtonClick - 1].color = new Color32(0, 0, 0, (byte)(250 - this.TextColoAKB[3]));
+				this.gl.TextShotSts[this.numButtonClick - 1].color = new Color32(0, 0, 0, (byte)(250 - this.TextColoAKB[3]));
+				this.gl.TextPopadanSts[this.numButtonClick - 1].color = new Color32(0, 0, 0, (byte)(250 - this.TextColoAKB[3]));
+				this.gl.TextZaxvatKtSts[this.numButtonClick - 1].color = new Color32(0, 0, 0, (byte)(250 - this.TextColoAKB[3]));
+				this.gl.TextAptehkaSts[this.numButtonClick - 1].color = new Color32(0, 0, 0, (byte)(250 - this.TextColoAKB[3]));
+				this.gl.TextPoragenSts[this.numButtonClick - 1].color = new Color32(0, 0, 0, (byte)(250 - this.TextColoAKB[3]));
+				this.gl.TextEffectSts[this.numButtonClick - 1].color = new Color32(0, 0, 0, (byte)(250 - this.TextColoAKB[3]));
 				if (this.TextColoAKB[3] < 250)
 				{
-					byte[] textColoAKB = this.TextColoAKB;
 					// A step of 5 lands exactly on 250 and on 0 (50 steps each way), so the byte
 					// never wraps.
-					textColoAKB[3] += 5;
+					this.TextColoAKB[3] += 5;
 					return;
 				}
 				this.hagShowAKB = true;
@@ -194,20 +193,19 @@ public class ScriptButtonAktSts : MonoBehaviour, IPointerClickHandler, IEventSys
 			}
 			else
 			{
-				this.gl.TextLifeSts[(int)(this.numButtonClick - 1)].color = new Color32(0, 0, 0, (byte)((int)(250 - this.TextColoAKB[3])));
-				this.gl.TextShotSts[(int)(this.numButtonClick - 1)].color = new Color32(0, 0, 0, (byte)((int)(250 - this.TextColoAKB[3])));
-				this.gl.TextPopadanSts[(int)(this.numButtonClick - 1)].color = new Color32(0, 0, 0, (byte)((int)(250 - this.TextColoAKB[3])));
-				this.gl.TextZaxvatKtSts[(int)(this.numButtonClick - 1)].color = new Color32(0, 0, 0, (byte)((int)(250 - this.TextColoAKB[3])));
-				this.gl.TextAptehkaSts[(int)(this.numButtonClick - 1)].color = new Color32(0, 0, 0, (byte)((int)(250 - this.TextColoAKB[3])));
-				this.gl.TextPoragenSts[(int)(this.numButtonClick - 1)].color = new Color32(0, 0, 0, (byte)((int)(250 - this.TextColoAKB[3])));
-				this.gl.TextEffectSts[(int)(this.numButtonClick - 1)].color = new Color32(0, 0, 0, (byte)((int)(250 - this.TextColoAKB[3])));
+				this.gl.TextLifeSts[this.numButtonClick - 1].color = new Color32(0, 0, 0, (byte)(250 - this.TextColoAKB[3]));
+				this.gl.TextShotSts[this.numButtonClick - 1].color = new Color32(0, 0, 0, (byte)(250 - this.TextColoAKB[3]));
+				this.gl.TextPopadanSts[this.numButtonClick - 1].color = new Color32(0, 0, 0, (byte)(250 - this.TextColoAKB[3]));
+				this.gl.TextZaxvatKtSts[this.numButtonClick - 1].color = new Color32(0, 0, 0, (byte)(250 - this.TextColoAKB[3]));
+				this.gl.TextAptehkaSts[this.numButtonClick - 1].color = new Color32(0, 0, 0, (byte)(250 - this.TextColoAKB[3]));
+				this.gl.TextPoragenSts[this.numButtonClick - 1].color = new Color32(0, 0, 0, (byte)(250 - this.TextColoAKB[3]));
+				this.gl.TextEffectSts[this.numButtonClick - 1].color = new Color32(0, 0, 0, (byte)(250 - this.TextColoAKB[3]));
 				// On the way down the battery text fades out while the stats rows come back to
 				// full.
-				this.gl.TextAKB[(int)(this.numButtonClick - 1)].color = new Color32(this.TextColoAKB[0], this.TextColoAKB[1], this.TextColoAKB[2], this.TextColoAKB[3]);
+				this.gl.TextAKB[this.numButtonClick - 1].color = new Color32(this.TextColoAKB[0], this.TextColoAKB[1], this.TextColoAKB[2], this.TextColoAKB[3]);
 				if (this.TextColoAKB[3] > 0)
 				{
-					byte[] textColoAKB2 = this.TextColoAKB;
-					textColoAKB2[3] -= 5;
+					this.TextColoAKB[3] -= 5;
 					return;
 				}
 				this.hagShowAKB = false;

@@ -22,7 +22,7 @@ public class ScriptButtonSetNickSts : MonoBehaviour, IPointerClickHandler, IEven
 				this.gl.numNikSet = this.numButtonClick;
 				// Preloads the edit field with the current nickname; index is the 1-based number
 				// minus one.
-				this.ScriptDialogNickSts.SetDefauleNickEdit(this.gl.nickId[(int)(this.numButtonClick - 1)]);
+				this.ScriptDialogNickSts.SetDefauleNickEdit(this.gl.nickId[this.numButtonClick - 1]);
 				this.ScriptDialogNickSts.OnShowDialogEnterNickID(true);
 				return;
 			}
@@ -65,7 +65,7 @@ public class ScriptButtonSetNickSts : MonoBehaviour, IPointerClickHandler, IEven
 		// Every instance fills all 100 nickname labels from gl.nickId at start.
 		for (this.i = 0; this.i < 100; this.i += 1)
 		{
-			this.gl.TextNickID_text[(int)this.i].text = this.gl.nickId[(int)this.i];
+			this.gl.TextNickID_text[this.i].text = this.gl.nickId[this.i];
 		}
 	}
 

@@ -121,181 +121,181 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		switch (numButton)
 		{
 		case 1:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 2:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 3:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 4:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 5:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 6:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 7:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 8:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 9:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 10:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 11:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 12:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 13:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 14:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 15:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 16:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 17:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 18:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 19:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 20:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 21:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 22:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 23:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 24:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 25:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 26:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 27:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 28:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 29:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 30:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 31:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 32:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 33:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 34:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 35:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 36:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 37:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 38:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 39:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 40:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 41:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 42:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 43:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 44:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 45:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 46:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 47:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 48:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 49:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 50:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 51:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 52:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 53:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 54:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 55:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 56:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 57:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 58:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		case 59:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonIntervalYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonIntervalYT_[numButton - 1].text);
 			break;
 		}
 		this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(true);
@@ -307,154 +307,154 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		switch (numButton)
 		{
 		case 1:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 2:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 3:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 4:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 5:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 6:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 7:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 8:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 9:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 10:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 11:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 12:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 13:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 14:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 100, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 100, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 15:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 16:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 17:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 18:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 19:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 24:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 25:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 26:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 27:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 32:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 33:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 34:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 35:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 36:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 37:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 38:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 39:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 40:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 41:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 42:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 43:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 44:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 45:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 46:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 47:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 48:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 49:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 50:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 51:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 56:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 60:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 100, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 100, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 61:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 100, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 100, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 62:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 63:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 1, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 1, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 64:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 254, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 254, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 65:
-			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[(int)(numButton - 1)].text, 0, 1, this.gl.ButtonZnahenieYT_[(int)(numButton - 1)].text);
+			this.ScriptDialogEnterParamConfigYT.SetTextMinMaxParamConfigID(this.gl.TextYT_[numButton - 1].text, 0, 1, this.gl.ButtonZnahenieYT_[numButton - 1].text);
 			break;
 		case 66:
 			this.ScriptDialogEnterParamConfigYT.numParamConfigID = 66;
@@ -474,7 +474,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 1:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -486,7 +486,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 2:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -498,7 +498,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 3:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -510,7 +510,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 4:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -522,7 +522,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 5:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -534,7 +534,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 6:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -546,7 +546,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 7:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -558,7 +558,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 8:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -570,7 +570,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 9:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -582,7 +582,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 10:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -594,7 +594,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 11:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -606,7 +606,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 12:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -618,7 +618,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 13:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -630,7 +630,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 14:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -642,7 +642,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 15:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -654,7 +654,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 16:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -666,7 +666,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 17:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -678,7 +678,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 18:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -690,7 +690,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 19:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -702,7 +702,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 20:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -714,7 +714,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 21:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -726,7 +726,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 22:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -738,7 +738,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 23:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -750,7 +750,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 24:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -762,7 +762,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 25:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -774,7 +774,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 26:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -786,7 +786,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 27:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -798,7 +798,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 28:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -810,7 +810,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 29:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -822,7 +822,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 30:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -834,7 +834,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 31:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -846,7 +846,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 32:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -858,7 +858,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 33:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -870,7 +870,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 34:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -882,7 +882,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 35:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -894,7 +894,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 36:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -906,7 +906,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 37:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -918,7 +918,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 38:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -930,7 +930,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 39:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -942,7 +942,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 40:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -954,7 +954,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 41:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -966,7 +966,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 42:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -978,7 +978,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 43:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -990,7 +990,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 44:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1002,7 +1002,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 45:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1014,7 +1014,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 46:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1026,7 +1026,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 47:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1038,7 +1038,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 48:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1050,7 +1050,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 49:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1062,7 +1062,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 50:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1074,7 +1074,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 51:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1086,7 +1086,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 52:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1098,7 +1098,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 53:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1110,7 +1110,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 54:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1122,7 +1122,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 55:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1134,7 +1134,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 56:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1146,7 +1146,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 57:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1158,7 +1158,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 58:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1170,7 +1170,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 59:
 			if (data < 255)
 			{
-				this.gl.ButtonIntervalYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonIntervalYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1190,7 +1190,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 1:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1202,7 +1202,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 2:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1214,7 +1214,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 3:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1226,7 +1226,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 4:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1238,7 +1238,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 5:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1250,7 +1250,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 6:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1262,7 +1262,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 7:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1274,7 +1274,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 8:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1286,7 +1286,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 9:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1298,7 +1298,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 10:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1310,7 +1310,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 11:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1322,7 +1322,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 12:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1334,7 +1334,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 13:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1346,7 +1346,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 14:
 			if (data > 0 && data < 101)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1358,7 +1358,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 15:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1370,7 +1370,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 16:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1382,7 +1382,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 17:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1394,7 +1394,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 18:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1406,7 +1406,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 19:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1418,7 +1418,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 24:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1430,7 +1430,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 25:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1442,7 +1442,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 26:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1454,7 +1454,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 27:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1466,7 +1466,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 32:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1478,7 +1478,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 33:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1490,7 +1490,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 34:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1502,7 +1502,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 35:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1514,7 +1514,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 36:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1526,7 +1526,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 37:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1538,7 +1538,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 38:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1550,7 +1550,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 39:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1562,7 +1562,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 40:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1574,7 +1574,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 41:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1586,7 +1586,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 42:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1598,7 +1598,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 43:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1610,7 +1610,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 44:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1622,7 +1622,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 45:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1634,7 +1634,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 46:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1646,7 +1646,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 47:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1658,7 +1658,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 48:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1670,7 +1670,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 49:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1682,7 +1682,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 50:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1694,7 +1694,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 51:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1706,7 +1706,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 56:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1718,7 +1718,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 60:
 			if (data > 0 && data < 101)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1730,7 +1730,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 61:
 			if (data > 0 && data < 101)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1742,7 +1742,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 62:
 			if (data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1754,7 +1754,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 63:
 			if (data > 0 && data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1766,7 +1766,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 64:
 			if (data < 255)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}
@@ -1778,7 +1778,7 @@ public class ScriptButtonTableConfigYT : MonoBehaviour, IPointerClickHandler, IE
 		case 65:
 			if (data < 2)
 			{
-				this.gl.ButtonZnahenieYT_[(int)(this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1)].text = data.ToString();
+				this.gl.ButtonZnahenieYT_[this.ScriptDialogEnterParamConfigYT.numParamConfigID - 1].text = data.ToString();
 				this.ScriptSendDataYT.ChangeDataConfigYt(this.ScriptDialogEnterParamConfigYT.numParamConfigID);
 				this.ScriptDialogEnterParamConfigYT.OnShowDialogEnterParamConfigID(false);
 			}

@@ -35,7 +35,7 @@ public class ScriptChangeID : MonoBehaviour, IPointerClickHandler, IEventSystemH
 					// several, nothing happens and no error is shown.
 					if (this.CheckOneIdIzbran())
 					{
-						if ((int)idIzbran != (int)newIdChange)
+						if (idIzbran != newIdChange)
 						{
 							this.ScriptSound.PlaySoundClick();
 							// Sent before the local state is reset, so the packet still reads the
@@ -44,7 +44,7 @@ public class ScriptChangeID : MonoBehaviour, IPointerClickHandler, IEventSystemH
 							this.OnShowDialogChangeID(false);
 							// Selected IDs are 1-based and the colour and button arrays are
 							// 0-based, so ID 7 maps to index 6.
-							this.gl.colorKomplekt[(int)(idIzbran - 1)] = 4;
+							this.gl.colorKomplekt[idIzbran - 1] = 4;
 							this.ScriptButtonID.SetColorButton(Color.white, (byte)(idIzbran - 1));
 							this.ScriptButtonID.OffIdIzbran(idIzbran);
 							this.ScriptButtonID.StopMigDetectId(idIzbran);
@@ -185,7 +185,7 @@ public class ScriptChangeID : MonoBehaviour, IPointerClickHandler, IEventSystemH
 		// set.
 		for (byte b2 = 0; b2 < 100; b2 += 1)
 		{
-			if (this.gl.izbranID[(int)b2])
+			if (this.gl.izbranID[b2])
 			{
 				b += 1;
 			}
@@ -197,7 +197,7 @@ public class ScriptChangeID : MonoBehaviour, IPointerClickHandler, IEventSystemH
 	{
 		for (byte b = 0; b < 100; b += 1)
 		{
-			if (this.gl.izbranID[(int)b])
+			if (this.gl.izbranID[b])
 			{
 				// Returns the first selected slot as a 1-based ID; slot 0 gives ID 1.
 				return (byte)(b + 1);
@@ -255,8 +255,7 @@ public class ScriptChangeID : MonoBehaviour, IPointerClickHandler, IEventSystemH
 				// flags then reset.
 				if (this.TextColorErrorNewID[3] < 250)
 				{
-					byte[] textColorErrorNewID = this.TextColorErrorNewID;
-					textColorErrorNewID[3] += 10;
+					this.TextColorErrorNewID[3] += 10;
 					return;
 				}
 				this.hagShowErrorChangeID = true;
@@ -269,8 +268,7 @@ public class ScriptChangeID : MonoBehaviour, IPointerClickHandler, IEventSystemH
 				// step size must divide 250.
 				if (this.TextColorErrorNewID[3] > 0)
 				{
-					byte[] textColorErrorNewID2 = this.TextColorErrorNewID;
-					textColorErrorNewID2[3] -= 10;
+					this.TextColorErrorNewID[3] -= 10;
 					return;
 				}
 				this.hagShowErrorChangeID = false;
@@ -291,8 +289,7 @@ public class ScriptChangeID : MonoBehaviour, IPointerClickHandler, IEventSystemH
 				// text colour is set.
 				if (this.TextColorErrorManyID[3] < 250)
 				{
-					byte[] textColorErrorManyID = this.TextColorErrorManyID;
-					textColorErrorManyID[3] += 10;
+					this.TextColorErrorManyID[3] += 10;
 					return;
 				}
 				this.hagShowErrorManyID = true;
@@ -302,8 +299,7 @@ public class ScriptChangeID : MonoBehaviour, IPointerClickHandler, IEventSystemH
 			{
 				if (this.TextColorErrorManyID[3] > 0)
 				{
-					byte[] textColorErrorManyID2 = this.TextColorErrorManyID;
-					textColorErrorManyID2[3] -= 10;
+					this.TextColorErrorManyID[3] -= 10;
 					return;
 				}
 				this.hagShowErrorManyID = false;
@@ -324,11 +320,11 @@ public class ScriptChangeID : MonoBehaviour, IPointerClickHandler, IEventSystemH
 		array[1] = this.gl.CountPacketStm32;
 		for (byte b = 2; b < 18; b += 1)
 		{
-			array[(int)b] = this.gl.AdresaSendKomand[(int)(b - 2)];
+			array[b] = this.gl.AdresaSendKomand[b - 2];
 		}
 		for (byte b = 18; b < 34; b += 1)
 		{
-			array[(int)b] = this.gl.AdresaIzbrannie[(int)(b - 18)];
+			array[b] = this.gl.AdresaIzbrannie[b - 18];
 		}
 		array[34] = 1;
 		array[35] = 0;
