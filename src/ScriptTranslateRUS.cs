@@ -37,7 +37,7 @@ public class ScriptTranslateRUS : MonoBehaviour
     {
 
 
-      //==========================================================смена id и параметров у УТ (#p053)
+      //==========================================================смена id и параметров у УТ
       gl.TextNadpisChangeIdYt.text = "Смена ID УТ";
       // Shown when two entries for the YT change-ID dialog are given the same ID.
       gl.TextErrorIdYt.text = "Задан одинаковый ID";
@@ -181,7 +181,7 @@ public class ScriptTranslateRUS : MonoBehaviour
       //==========================================================DialogId_Level1.cs
 
       
-      //подсказка #p054
+      //подсказка
       gl.TextDialogShowHelpButtonConfigID.text =
       "Установки получают все комплекты, ID которых находятся в избранных! " +
       "Для получения подсказки нажмите и удержите кнопку в течении 2 секунд. " +
@@ -394,13 +394,13 @@ public class ScriptTranslateRUS : MonoBehaviour
       gl.ButtonDialogExitProgram_DA.text = "Да";
       gl.ButtonDialogExitProgram_NET.text = "Нет";
 
-      //всплывающая подсказка #p054
+      //всплывающая подсказка
       gl.TextDialogShowHelpAKB.text = "Нажмите, чтоб узнать заряд АКБ в %";
       // Confirmation shown after settings were sent to a device.
       gl.TextShowConfigSendID.text = "Настройка передана";
       gl.TextErrorEnterChangeID.text = "Ошибка ввода";
 
-      //ник активной группы #p038
+      //ник активной группы
       gl.EditChangeNickStsGO.GetComponent<InputField>().placeholder.GetComponent<Text>().text = "Ник игрока...";
 
 
