@@ -579,7 +579,7 @@ public class ScriptButtonSendComandRF : MonoBehaviour, IPointerClickHandler, IPo
                 break;
             //---------------------------------
             case 19:
-                ScriptSendComandMilesTagRF.SendRfMilesTag2(131, 232, 232);       // ogluh igroka
+                ScriptSendComandMilesTagRF.SendRfMilesTag2(131, 22, 232);       // ogluh igroka
                 break;
             //--------------------------------
             case 20:

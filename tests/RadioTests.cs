@@ -21,6 +21,9 @@ public class RadioTests
         Assert.Equal(6, packet[1]);
         Assert.Equal(new byte[] { 1, 131, 1, 232 }, App.Tail(packet));
         Assert.True(Addressed(packet, 4));
+        app.Player.Find<CsGlobals>().enableYprohVariant = false;
+        app.Run("click ButtonOgluhIgrokaRF ScriptButtonSendComandRF", "wait 0.2");
+        Assert.Equal(new byte[] { 1, 131, 22, 232 }, App.Tail(app.Sent().Single()));
         app.Run("click ButtonID_5 ScriptButtonID", "wait 0.3");
         app.Sent();
         app.Run("click ButtonPauseRF ScriptButtonSendComandRF", "wait 0.3");
