@@ -131,8 +131,8 @@ public class ScriptButtonSelectYT : MonoBehaviour,IPointerClickHandler, IPointer
     }
 
     /// <summary>
-    /// This runs on every instance, so with seven buttons the shared hold counter can be advanced
-    /// by several scripts in the same frame.
+    /// This runs on every instance; only the held button's instance advances the shared hold
+    /// counter.
     /// </summary>
     void Update()
     {
@@ -322,6 +322,7 @@ public class ScriptButtonSelectYT : MonoBehaviour,IPointerClickHandler, IPointer
     /// </summary>
     void TickTimerYderganieButton()
     {
+        if ((gl.numButtonChangeID > 0) && (button.name != "ButtonSelectYT_" + gl.numButtonChangeID)) return;
         if ((gl.numButtonChangeID > 0) && (gl.biloSrabatButton_ == false) && (getEstVibrYt()))
         {
             timeLeft_2 -= Time.deltaTime;
@@ -329,8 +330,7 @@ public class ScriptButtonSelectYT : MonoBehaviour,IPointerClickHandler, IPointer
             {
                 timeLeft_2 = 0.5f;
                 // The counter ticks once per 0.5 s up to 4, and the next tick fires. That is five
-                // ticks, about 2.5 s of holding per instance; since several instances share the
-                // counter, it may fire sooner.
+                // ticks, about 2.5 s of holding.
                 if (gl.countTimerYderganiyaButton < 4)
                 {
                     gl.countTimerYderganiyaButton++;

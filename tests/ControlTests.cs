@@ -22,6 +22,9 @@ public class ControlTests
         Assert.Equal(0f, app.Scale("PanelDialogChangeIdYT"));
         app.Run("click ButtonSelectYT_1 ScriptButtonSelectYT");
         Assert.False(gl.selectYt[0]);
+        app.Run("click ButtonSelectYT_1 ScriptButtonSelectYT", "hold ButtonSelectYT_1 ScriptButtonSelectYT 2");
+        Assert.Equal(0f, app.Scale("PanelDialogChangeIdYT"));
+        Assert.False(gl.selectYt[0]);
     }
 
     [Fact]
